@@ -1,0 +1,4 @@
+public class DragChuck
+{
+	public static bool isHand;
+}

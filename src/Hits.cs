@@ -1,0 +1,4 @@
+public class Hits
+{
+	public static bool isHead;
+}
