@@ -1,4 +1,3 @@
-// The start: builds the scene, then runs a frame per argument.
 using UnityEngine;
 
 public static class Example

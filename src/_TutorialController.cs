@@ -47,17 +47,15 @@ public class _TutorialController : MonoBehaviour
 			WaitForNextStep();
 			// Cleared so one hit advances only one step.
 			Hits.isHead = false;
-			NextStep();
 		}
 		if (DragChuck.isHand) 
 		{
 			WaitForNextStep();
 			DragChuck.isHand = false;
-			NextStep();
 		}
 
-		// Leaving state 0 ends the guide; working keeps this from repeating every frame.
-		if (Zombie.Instance.currentState.id != 0 && working)
+		// Leaving state 0 ends the guide unless a step waits; working keeps this from repeating every frame.
+		if (Zombie.Instance.currentState.id != 0 && working && !waiting)
 		{ 
 			EndTutorial();
 			curStep = -1;

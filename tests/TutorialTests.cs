@@ -13,14 +13,14 @@ public class TutorialTests
 	[Fact]
 	public void HeadAndHandPlayTheNextClipUntilTheLast()
 	{
-		Assert.Equal("2 True 2", Run("start", "head", "hand"));
-		Assert.Equal("3 False ", Run("start", "head", "hand", "head"));
+		Assert.Equal("2 True 2", Run("start", "head", "0", "hand", "1", "0"));
+		Assert.Equal("3 False ", Run("start", "head", "0", "hand", "0", "head", "0"));
 	}
 
 	[Fact]
 	public void LeavingState0OrEndTutorialEndsTheGuide()
 	{
 		Assert.Equal("-1 False ", Run("start", "1"));
-		Assert.Equal("0 False ", Run("start", "end"));
+		Assert.Equal("0 False ", Run("start", "end", "head"));
 	}
 }
